@@ -67,8 +67,8 @@ public class ColorPicker : UserControl {
 
     float p = Size.Width / 4;
 
-    float x = absolutePoint.X / ( Size.Width / ( float )p );
-    float y = absolutePoint.Y / ( Size.Width / ( float )p );
+    float x = (int)( absolutePoint.X / ( Size.Width / ( float )p ) );
+    float y = (int)( absolutePoint.Y / ( Size.Width / ( float )p ) );
 
     Color rc = new Color();
 
