@@ -56,6 +56,7 @@ public class ColorPicker : UserControl {
       y += w;
       x = 0;
     }
+    b.Dispose();
   }
 
   /// <summary>

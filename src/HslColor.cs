@@ -49,7 +49,7 @@ internal class HslColor {
     if (sat == 0) {
       red = lum;
       green = lum;
-      return Color.White; ;
+      return Color.FromArgb( (ushort)( red * 255 ), (ushort)( green * 255 ), (ushort)( lum * 255 ) );
     }
 
     // With sat 1, lum 0.25 gives temp2 = 0.5 and temp1 = 0; lum 0.75 gives temp2 = 1 and temp1 =

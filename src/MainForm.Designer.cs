@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -762,8 +763,8 @@ public partial class MainForm : Form
     {
         if (e.Control && e.KeyCode == Keys.S)
         {
-            if (e.Shift) { SaveSettingsAs(); }
-            else { SaveSettings(); }
+            if (e.Shift) { HandleSaveAsClick(sender, e); }
+            else { HandleSaveClick(sender, e); }
         }
         if (e.Control && e.KeyCode == Keys.O)
         {
@@ -773,8 +774,10 @@ public partial class MainForm : Form
 
     public bool LoadSettingsFile(string path)
     {
-        if (settings.LoadFile(path) && settings.FindSection("3DRadar") != null && settings.FindSection("keyNames") == null)
+        IniFile loaded = new IniFile();
+        if (loaded.LoadFile(path) && loaded.FindSection("3DRadar") != null && loaded.FindSection("keyNames") == null)
         {
+            settings = loaded;
             ApplyControlValues(settings, Controls);
             return true;
         }
@@ -827,12 +830,12 @@ public partial class MainForm : Form
                         if (value == -0.1f)
                         {
                             value += -0.9f;
-                            entry.Value = value.ToString();
+                            entry.Value = value.ToString(CultureInfo.InvariantCulture);
                         }
                         else
                         {
                             float scaled = (float)((TrackBar)control).Value / 10f;
-                            entry.Value = scaled.ToString();
+                            entry.Value = scaled.ToString(CultureInfo.InvariantCulture);
                         }
                     }
                     if (control is Label && ((Label)control).BorderStyle == BorderStyle.Fixed3D)
@@ -904,7 +907,7 @@ public partial class MainForm : Form
                     if (control is TrackBar)
                     {
                         TrackBar trackBar = (TrackBar)control;
-                        float.TryParse(entry.Value, out var value);
+                        float.TryParse(entry.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var value);
                         int scaled = (int)(value * 10f);
                         if (scaled >= trackBar.Minimum && scaled <= trackBar.Maximum)
                         {
@@ -936,7 +939,7 @@ public partial class MainForm : Form
         }
     }
 
-    private Color ChooseColor()
+    private Color ChooseColor(Color current)
     {
         using (ColorDialog dialog = new ColorDialog())
         {
@@ -946,7 +949,7 @@ public partial class MainForm : Form
                 return Color.FromArgb(selected.A, selected.R, selected.G, selected.B);
             }
         }
-        return Color.Transparent;
+        return current;
     }
 
     private void SetTrackBarMaximums()
@@ -1123,147 +1126,147 @@ public partial class MainForm : Form
 
     private void PickColorLabel206(object sender, EventArgs e)
     {
-        label206.BackColor = ChooseColor();
+        label206.BackColor = ChooseColor(label206.BackColor);
     }
 
     private void PickColorLabel205(object sender, EventArgs e)
     {
-        label205.BackColor = ChooseColor();
+        label205.BackColor = ChooseColor(label205.BackColor);
     }
 
     private void PickColorLabel108(object sender, EventArgs e)
     {
-        label108.BackColor = ChooseColor();
+        label108.BackColor = ChooseColor(label108.BackColor);
     }
 
     private void PickColorLabel107(object sender, EventArgs e)
     {
-        label107.BackColor = ChooseColor();
+        label107.BackColor = ChooseColor(label107.BackColor);
     }
 
     private void PickColorLabel106(object sender, EventArgs e)
     {
-        label106.BackColor = ChooseColor();
+        label106.BackColor = ChooseColor(label106.BackColor);
     }
 
     private void PickColorLabel109(object sender, EventArgs e)
     {
-        label109.BackColor = ChooseColor();
+        label109.BackColor = ChooseColor(label109.BackColor);
     }
 
     private void PickColorLabel105(object sender, EventArgs e)
     {
-        label105.BackColor = ChooseColor();
+        label105.BackColor = ChooseColor(label105.BackColor);
     }
 
     private void PickColorLabel104(object sender, EventArgs e)
     {
-        label104.BackColor = ChooseColor();
+        label104.BackColor = ChooseColor(label104.BackColor);
     }
 
     private void PickColorLabel94(object sender, EventArgs e)
     {
-        label94.BackColor = ChooseColor();
+        label94.BackColor = ChooseColor(label94.BackColor);
     }
 
     private void PickColorLabel93(object sender, EventArgs e)
     {
-        label93.BackColor = ChooseColor();
+        label93.BackColor = ChooseColor(label93.BackColor);
     }
 
     private void PickColorLabel100(object sender, EventArgs e)
     {
-        label100.BackColor = ChooseColor();
+        label100.BackColor = ChooseColor(label100.BackColor);
     }
 
     private void PickColorLabel99(object sender, EventArgs e)
     {
-        label99.BackColor = ChooseColor();
+        label99.BackColor = ChooseColor(label99.BackColor);
     }
 
     private void PickColorLabel98(object sender, EventArgs e)
     {
-        label98.BackColor = ChooseColor();
+        label98.BackColor = ChooseColor(label98.BackColor);
     }
 
     private void PickColorLabel101(object sender, EventArgs e)
     {
-        label101.BackColor = ChooseColor();
+        label101.BackColor = ChooseColor(label101.BackColor);
     }
 
     private void PickColorLabel97(object sender, EventArgs e)
     {
-        label97.BackColor = ChooseColor();
+        label97.BackColor = ChooseColor(label97.BackColor);
     }
 
     private void PickColorLabel96(object sender, EventArgs e)
     {
-        label96.BackColor = ChooseColor();
+        label96.BackColor = ChooseColor(label96.BackColor);
     }
 
     private void PickColorLabel92(object sender, EventArgs e)
     {
-        label92.BackColor = ChooseColor();
+        label92.BackColor = ChooseColor(label92.BackColor);
     }
 
     private void PickColorLabel91(object sender, EventArgs e)
     {
-        label91.BackColor = ChooseColor();
+        label91.BackColor = ChooseColor(label91.BackColor);
     }
 
     private void PickColorLabel89(object sender, EventArgs e)
     {
-        label89.BackColor = ChooseColor();
+        label89.BackColor = ChooseColor(label89.BackColor);
     }
 
     private void PickColorLabel88(object sender, EventArgs e)
     {
-        label88.BackColor = ChooseColor();
+        label88.BackColor = ChooseColor(label88.BackColor);
     }
 
     private void PickColorLabel87(object sender, EventArgs e)
     {
-        label87.BackColor = ChooseColor();
+        label87.BackColor = ChooseColor(label87.BackColor);
     }
 
     private void PickColorLabel86(object sender, EventArgs e)
     {
-        label86.BackColor = ChooseColor();
+        label86.BackColor = ChooseColor(label86.BackColor);
     }
 
     private void PickColorLabel83(object sender, EventArgs e)
     {
-        label83.BackColor = ChooseColor();
+        label83.BackColor = ChooseColor(label83.BackColor);
     }
 
     private void PickColorLabel84(object sender, EventArgs e)
     {
-        label84.BackColor = ChooseColor();
+        label84.BackColor = ChooseColor(label84.BackColor);
     }
 
     private void PickColorLabel114(object sender, EventArgs e)
     {
-        label114.BackColor = ChooseColor();
+        label114.BackColor = ChooseColor(label114.BackColor);
     }
 
     private void PickColorLabel113(object sender, EventArgs e)
     {
-        label113.BackColor = ChooseColor();
+        label113.BackColor = ChooseColor(label113.BackColor);
     }
 
     private void PickColorLabel112(object sender, EventArgs e)
     {
-        label112.BackColor = ChooseColor();
+        label112.BackColor = ChooseColor(label112.BackColor);
     }
 
     private void PickColorLabel115(object sender, EventArgs e)
     {
-        label115.BackColor = ChooseColor();
+        label115.BackColor = ChooseColor(label115.BackColor);
     }
 
     private void PickColorLabel111(object sender, EventArgs e)
     {
-        label111.BackColor = ChooseColor();
+        label111.BackColor = ChooseColor(label111.BackColor);
     }
 
     private void InitializeComponent()

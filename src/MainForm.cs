@@ -6,142 +6,142 @@ public partial class MainForm : Form
 {
     private void ColorLabel01Click(object sender, EventArgs e)
     {
-        ColorLabel01.BackColor = ChooseColor();
+        ColorLabel01.BackColor = ChooseColor(ColorLabel01.BackColor);
     }
 
     private void ColorLabel08Click(object sender, EventArgs e)
     {
-        ColorLabel08.BackColor = ChooseColor();
+        ColorLabel08.BackColor = ChooseColor(ColorLabel08.BackColor);
     }
 
     private void ColorLabel07Click(object sender, EventArgs e)
     {
-        ColorLabel07.BackColor = ChooseColor();
+        ColorLabel07.BackColor = ChooseColor(ColorLabel07.BackColor);
     }
 
     private void ColorLabel06Click(object sender, EventArgs e)
     {
-        ColorLabel06.BackColor = ChooseColor();
+        ColorLabel06.BackColor = ChooseColor(ColorLabel06.BackColor);
     }
 
     private void ColorLabel09Click(object sender, EventArgs e)
     {
-        ColorLabel09.BackColor = ChooseColor();
+        ColorLabel09.BackColor = ChooseColor(ColorLabel09.BackColor);
     }
 
     private void ColorLabel04Click(object sender, EventArgs e)
     {
-        ColorLabel04.BackColor = ChooseColor();
+        ColorLabel04.BackColor = ChooseColor(ColorLabel04.BackColor);
     }
 
     private void ColorLabel03Click(object sender, EventArgs e)
     {
-        ColorLabel03.BackColor = ChooseColor();
+        ColorLabel03.BackColor = ChooseColor(ColorLabel03.BackColor);
     }
 
     private void ColorLabel02Click(object sender, EventArgs e)
     {
-        ColorLabel02.BackColor = ChooseColor();
+        ColorLabel02.BackColor = ChooseColor(ColorLabel02.BackColor);
     }
 
     private void ColorLabel05Click(object sender, EventArgs e)
     {
-        ColorLabel05.BackColor = ChooseColor();
+        ColorLabel05.BackColor = ChooseColor(ColorLabel05.BackColor);
     }
 
     private void ColorLabel14Click(object sender, EventArgs e)
     {
-        ColorLabel14.BackColor = ChooseColor();
+        ColorLabel14.BackColor = ChooseColor(ColorLabel14.BackColor);
     }
 
     private void ColorLabel13Click(object sender, EventArgs e)
     {
-        ColorLabel13.BackColor = ChooseColor();
+        ColorLabel13.BackColor = ChooseColor(ColorLabel13.BackColor);
     }
 
     private void ColorLabel12Click(object sender, EventArgs e)
     {
-        ColorLabel12.BackColor = ChooseColor();
+        ColorLabel12.BackColor = ChooseColor(ColorLabel12.BackColor);
     }
 
     private void ColorLabel15Click(object sender, EventArgs e)
     {
-        ColorLabel15.BackColor = ChooseColor();
+        ColorLabel15.BackColor = ChooseColor(ColorLabel15.BackColor);
     }
 
     private void ColorLabel11Click(object sender, EventArgs e)
     {
-        ColorLabel11.BackColor = ChooseColor();
+        ColorLabel11.BackColor = ChooseColor(ColorLabel11.BackColor);
     }
 
     private void ColorLabel10Click(object sender, EventArgs e)
     {
-        ColorLabel10.BackColor = ChooseColor();
+        ColorLabel10.BackColor = ChooseColor(ColorLabel10.BackColor);
     }
 
     private void ColorLabel22Click(object sender, EventArgs e)
     {
-        ColorLabel22.BackColor = ChooseColor();
+        ColorLabel22.BackColor = ChooseColor(ColorLabel22.BackColor);
     }
 
     private void ColorLabel21Click(object sender, EventArgs e)
     {
-        ColorLabel21.BackColor = ChooseColor();
+        ColorLabel21.BackColor = ChooseColor(ColorLabel21.BackColor);
     }
 
     private void ColorLabel20Click(object sender, EventArgs e)
     {
-        ColorLabel20.BackColor = ChooseColor();
+        ColorLabel20.BackColor = ChooseColor(ColorLabel20.BackColor);
     }
 
     private void ColorLabel23Click(object sender, EventArgs e)
     {
-        ColorLabel23.BackColor = ChooseColor();
+        ColorLabel23.BackColor = ChooseColor(ColorLabel23.BackColor);
     }
 
     private void ColorLabel18Click(object sender, EventArgs e)
     {
-        ColorLabel18.BackColor = ChooseColor();
+        ColorLabel18.BackColor = ChooseColor(ColorLabel18.BackColor);
     }
 
     private void ColorLabel17Click(object sender, EventArgs e)
     {
-        ColorLabel17.BackColor = ChooseColor();
+        ColorLabel17.BackColor = ChooseColor(ColorLabel17.BackColor);
     }
 
     private void ColorLabel16Click(object sender, EventArgs e)
     {
-        ColorLabel16.BackColor = ChooseColor();
+        ColorLabel16.BackColor = ChooseColor(ColorLabel16.BackColor);
     }
 
     private void ColorLabel19Click(object sender, EventArgs e)
     {
-        ColorLabel19.BackColor = ChooseColor();
+        ColorLabel19.BackColor = ChooseColor(ColorLabel19.BackColor);
     }
 
     private void ColorLabel27Click(object sender, EventArgs e)
     {
-        ColorLabel27.BackColor = ChooseColor();
+        ColorLabel27.BackColor = ChooseColor(ColorLabel27.BackColor);
     }
 
     private void ColorLabel26Click(object sender, EventArgs e)
     {
-        ColorLabel26.BackColor = ChooseColor();
+        ColorLabel26.BackColor = ChooseColor(ColorLabel26.BackColor);
     }
 
     private void ColorLabel25Click(object sender, EventArgs e)
     {
-        ColorLabel25.BackColor = ChooseColor();
+        ColorLabel25.BackColor = ChooseColor(ColorLabel25.BackColor);
     }
 
     private void ColorLabel24Click(object sender, EventArgs e)
     {
-        ColorLabel24.BackColor = ChooseColor();
+        ColorLabel24.BackColor = ChooseColor(ColorLabel24.BackColor);
     }
 
     private void ColorLabel28Click(object sender, EventArgs e)
     {
-        ColorLabel28.BackColor = ChooseColor();
+        ColorLabel28.BackColor = ChooseColor(ColorLabel28.BackColor);
     }
 
     private void ClearListSelections(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -26,6 +27,18 @@ public class MainFormTests : IDisposable {
   private static void Click(Control control) {
     typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
       .Invoke(control, new object[] { EventArgs.Empty });
+  }
+
+  // Acts on the first open window of that type, on a timer, while the test waits in a modal call.
+  private static void WhenOpen(string typeName, Action<Form> answer) {
+    var timer = new Timer { Interval = 50 };
+    timer.Tick += (sender, e) => {
+      Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == typeName);
+      if (window == null) return;
+      timer.Stop();
+      answer(window);
+    };
+    timer.Start();
   }
 
   private static string WriteFile(string text) {
@@ -60,9 +73,13 @@ public class MainFormTests : IDisposable {
 
   [Fact]
   public void OpenRefusesFilesThatAreNotSettings() {
+    Assert.True(form.LoadSettingsFile(WriteFile("[3DRadar]\nOwnKey=1\n")));
     Assert.False(form.LoadSettingsFile(WriteFile("[General]\nExitKey=F1\n")));
     Assert.False(form.LoadSettingsFile(WriteFile("[3DRadar]\n[keyNames]\nF1=112\n")));
     Assert.Equal("Escape", Find<ComboBox>("cmb_General_ExitKey").SelectedItem);
+    var settings = (IniFile)typeof(MainForm).GetField("settings", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+    Assert.Equal("1", settings.GetValue("3DRadar", "OwnKey", ""));
+    Assert.Null(settings.FindSection("keyNames"));
   }
 
   [Fact]
@@ -76,24 +93,31 @@ public class MainFormTests : IDisposable {
     Find<ListBox>("lst_Lists_Ignored").Items.AddRange(new object[] { "Cy", "Di" });
     string path = Path.GetTempFileName();
 
-    var ini = new IniFile();
-    form.CollectControlValues(ini, form.Controls);
-    ini.SaveFile(path);
+    // A culture that writes 0.7 as "0,7" must not change what is saved or read back.
+    CultureInfo culture = CultureInfo.CurrentCulture;
+    CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+    try {
+      var ini = new IniFile();
+      form.CollectControlValues(ini, form.Controls);
+      ini.SaveFile(path);
 
-    string[] lines = File.ReadAllLines(path);
-    Assert.Contains("Enabled=True", lines);
-    Assert.Contains("CrosshairStyle=3", lines);
-    Assert.Contains("ExitKey=F2", lines);
-    Assert.Contains("MenuOpacity=" + 0.7f, lines);
-    Assert.Contains("CrosshairColor=1,2,3,255", lines);
-    Assert.Contains("MapName=Island", lines);
-    Assert.Contains("Ignored=Cy;Di", lines);
-    using (var reopened = new MainForm()) {
-      Assert.True(reopened.LoadSettingsFile(path));
-      var again = new IniFile();
-      reopened.CollectControlValues(again, reopened.Controls);
-      Assert.Equal(ini.Sections.SelectMany(s => s.Entries).Select(e => e.ToString()),
-                   again.Sections.SelectMany(s => s.Entries).Select(e => e.ToString()));
+      string[] lines = File.ReadAllLines(path);
+      Assert.Contains("Enabled=True", lines);
+      Assert.Contains("CrosshairStyle=3", lines);
+      Assert.Contains("ExitKey=F2", lines);
+      Assert.Contains("MenuOpacity=0.7", lines);
+      Assert.Contains("CrosshairColor=1,2,3,255", lines);
+      Assert.Contains("MapName=Island", lines);
+      Assert.Contains("Ignored=Cy;Di", lines);
+      using (var reopened = new MainForm()) {
+        Assert.True(reopened.LoadSettingsFile(path));
+        var again = new IniFile();
+        reopened.CollectControlValues(again, reopened.Controls);
+        Assert.Equal(ini.Sections.SelectMany(s => s.Entries).Select(e => e.ToString()),
+                     again.Sections.SelectMany(s => s.Entries).Select(e => e.ToString()));
+      }
+    } finally {
+      CultureInfo.CurrentCulture = culture;
     }
   }
 
@@ -122,6 +146,16 @@ public class MainFormTests : IDisposable {
     Assert.False(form.ValidateChildren());
     Assert.NotEqual("", errors.GetError(gravity));
 
+    // Ctrl+S checks the values as File > Save does, and writes nothing while one is bad.
+    string path = Path.GetTempFileName();
+    typeof(MainForm).GetField("settingsPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, path);
+    string message = null;
+    WhenOpen("MessageBoxForm", box => { message = box.Text; box.Close(); });
+    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+      .Invoke(form, new object[] { new KeyEventArgs(Keys.Control | Keys.S) });
+    Assert.Equal(" Invalid Value Error", message);
+    Assert.Equal("", File.ReadAllText(path));
+
     gravity.Text = "9.81";
     fontSize.Text = "8,12,16";
     Assert.False(form.ValidateChildren());
@@ -136,20 +170,19 @@ public class MainFormTests : IDisposable {
   [Fact]
   public void ClickOnColorLabelPicksColorInDialog() {
     var label = Find<Label>("clr_3DRadar_PlayerColor");
-    var timer = new Timer { Interval = 50 };
-    timer.Tick += (sender, e) => {
-      ColorDialog dialog = Application.OpenForms.OfType<ColorDialog>().FirstOrDefault();
-      if (dialog == null) return;
-      timer.Stop();
+    WhenOpen("ColorDialog", dialog => {
       Find<NumericUpDown>(dialog, "numericUpDownAlpha").Value = 255;
       Find<NumericUpDown>(dialog, "numericUpDownRed").Value = 200;
       Find<NumericUpDown>(dialog, "numericUpDownBlue").Value = 50;
       Find<Button>(dialog, "buttonOK").PerformClick();
-    };
-    timer.Start();
+    });
 
     Click(label);
 
+    Assert.Equal(Color.FromArgb(255, 200, 0, 50).ToArgb(), label.BackColor.ToArgb());
+
+    WhenOpen("ColorDialog", dialog => Find<Button>(dialog, "buttonCancel").PerformClick());
+    Click(label);
     Assert.Equal(Color.FromArgb(255, 200, 0, 50).ToArgb(), label.BackColor.ToArgb());
   }
 
