@@ -41,7 +41,7 @@ internal class HslColor {
     float sat = Saturation;
     float lum = Lightness;
 
-    float temp1, temp2, TempRed, TempBlue;
+    float temp1, temp2, blue;
 
     float red = 0;
     float green = 0;
@@ -54,14 +54,14 @@ internal class HslColor {
 
     // With sat 1, lum 0.25 gives temp2 = 0.5 and temp1 = 0; lum 0.75 gives temp2 = 1 and temp1 =
     // 0.5.
-    temp2 = lum < (double)( 0.5f ) ? lum * ( 1f + sat ) : lum + sat - sat * lum;
+    temp2 = lum < 0.5f ? lum * ( 1f + sat ) : lum + sat - sat * lum;
     temp1 = ( 2 * lum ) - temp2;
 
     // Red, green and blue sample the hue at +1/3, 0 and -1/3.
-    TempRed = ( 1 * ChannelFromHue( temp1, temp2, hue + (float)( 1f / 3 ) ) );
-    red = ( 1 * ChannelFromHue( temp1, temp2, hue ) );
-    TempBlue = ( 1 * ChannelFromHue( temp1, temp2, hue - (float)( 1f / 3 ) ) );
+    red = ChannelFromHue( temp1, temp2, hue + 1f / 3 );
+    green = ChannelFromHue( temp1, temp2, hue );
+    blue = ChannelFromHue( temp1, temp2, hue - 1f / 3 );
 
-    return Color.FromArgb( (ushort)( TempRed * 255 ), (ushort)( red * 255 ), (ushort)( TempBlue * 255 ) );
+    return Color.FromArgb( (ushort)( red * 255 ), (ushort)( green * 255 ), (ushort)( blue * 255 ) );
   }
 }
