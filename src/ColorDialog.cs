@@ -39,7 +39,6 @@ public class ColorDialog : Form {
   }
 
   private void ColorSelectorChanged(object sender, Color pickedColor) {
-    Color col = labelCurrentColor.BackColor;
     // Keep the current colour as previous before it is overwritten.
     labelPreviousColor.BackColor = labelCurrentColor.BackColor;
     // Each slider assignment raises ValueChanged and RecalcColor, so the preview passes through
@@ -48,7 +47,6 @@ public class ColorDialog : Form {
     trackBarR.Value = pickedColor.R;
     trackBarG.Value = pickedColor.G;
     trackBarB.Value = pickedColor.B;
-    labelCurrentColor.BackColor = pickedColor;
     labelCurrentColor.BackColor = pickedColor;
   }
 

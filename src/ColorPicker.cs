@@ -30,7 +30,7 @@ public class ColorPicker : UserControl {
     float y = 0;
     SolidBrush b = new SolidBrush( c );
 
-    for (float j = 0f; j < (float)( 1f ); j++) {
+    for (float j = 0f; j < 1f; j++) {
       for (float i = 0f; i < p; i++) {
         float i2 = 1f - ( i / p );
         c = Color.FromArgb( (ushort)( i2 * 255 ), (ushort)( i2 * 255 ), (ushort)( i2 * 255 ) );
@@ -64,17 +64,17 @@ public class ColorPicker : UserControl {
   /// matches the drawn cell.
   /// </summary>
   private Color getColorAtPoint() {
-    Point absolutePoint = PointToClient( new Point( Cursor.Position.X, Cursor.Position.Y ) );
+    Point clientPoint = PointToClient( Cursor.Position );
 
     float p = Size.Width / 4;
 
-    float x = (int)( absolutePoint.X / ( Size.Width / ( float )p ) );
-    float y = (int)( absolutePoint.Y / ( Size.Width / ( float )p ) );
+    float x = (int)( clientPoint.X / ( Size.Width / p ) );
+    float y = (int)( clientPoint.Y / ( Size.Width / p ) );
 
     Color rc = new Color();
 
     // Row 0 is the grey ramp and hue rows start at 1, hence the shift below.
-    if (y < (float)( 1f )) {
+    if (y < 1f) {
       float i2 = 1f - ( x / p );
       rc = Color.FromArgb( (ushort)( i2 * 255 ), (ushort)( i2 * 255 ), (ushort)( i2 * 255 ) );
     } else {
