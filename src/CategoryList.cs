@@ -13,9 +13,9 @@ public class CategoryList : List<Category> {
     // Names match ignoring case and the first match wins, so a later duplicate name is never
     // found; null when nothing matches.
     for (int t = 0; t < Count; t++) {
-      Category be = this[t];
-      if (string.Compare(be.Name, theCategoryName, true) == 0) {
-        return be;
+      Category category = this[t];
+      if (string.Compare(category.Name, theCategoryName, true) == 0) {
+        return category;
       }
     }
     return null;
@@ -38,9 +38,9 @@ public class Category {
   /// Unlike the constructor, this also registers the new category in the shared All list.
   /// </summary>
   public static Category Create(string name) {
-    Category be = new Category(name);
-    All.Add(be);
-    return be;
+    Category category = new Category(name);
+    All.Add(category);
+    return category;
   }
 
   public void AddVariable(string theName, string theVartype) {

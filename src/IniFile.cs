@@ -16,9 +16,7 @@ public class IniFile {
   /// <returns></returns>
   public bool LoadFile(string filename) {
     // File.ReadAllLines throws when the file cannot be read; false is never returned for it.
-    string[] a = File.ReadAllLines( filename );
-
-    return ParseLines( a );
+    return ParseLines( File.ReadAllLines( filename ) );
   }
 
   /// <summary>
@@ -129,9 +127,9 @@ public class IniFile {
   public string GetValue(string sectionName, string variableName, string defaultValue) {
     IniSection current = FindSection( sectionName );
     if (current != null) {
-      IniEntry c = current.FindEntry( variableName );
-      if (c != null) {
-        return c.Value;
+      IniEntry entry = current.FindEntry( variableName );
+      if (entry != null) {
+        return entry.Value;
       }
     }
     // The default is returned only when the section or key is missing; an empty value comes back
@@ -158,9 +156,9 @@ public class IniSection {
   /// <param name="variableName"></param>
   /// <returns></returns>
   public IniEntry FindEntry(string variableName) {
-    foreach (IniEntry vars in Entries) {
-      if (string.Compare( vars.Key, variableName, true ) == 0) {
-        return vars;
+    foreach (IniEntry entry in Entries) {
+      if (string.Compare( entry.Key, variableName, true ) == 0) {
+        return entry;
       }
     }
     return null;
