@@ -797,10 +797,6 @@ public partial class MainForm : Form
                     section = new IniSection(nameParts[1]);
                     ini.Sections.Add(section);
                 }
-                if (section == null)
-                {
-                    continue;
-                }
                 IniEntry entry = section.FindEntry(nameParts[2]);
                 if (entry == null)
                 {
@@ -826,16 +822,15 @@ public partial class MainForm : Form
                     }
                     if (control is TrackBar)
                     {
-                        float value = (float)((TrackBar)control).Value / 10f;
+                        float value = ((TrackBar)control).Value / 10f;
                         if (value == -0.1f)
                         {
-                            value += -0.9f;
+                            value -= 0.9f;
                             entry.Value = value.ToString(CultureInfo.InvariantCulture);
                         }
                         else
                         {
-                            float scaled = (float)((TrackBar)control).Value / 10f;
-                            entry.Value = scaled.ToString(CultureInfo.InvariantCulture);
+                            entry.Value = value.ToString(CultureInfo.InvariantCulture);
                         }
                     }
                     if (control is Label && ((Label)control).BorderStyle == BorderStyle.Fixed3D)
@@ -875,10 +870,6 @@ public partial class MainForm : Form
                 {
                     section = new IniSection(nameParts[1]);
                     ini.Sections.Add(section);
-                }
-                if (section == null)
-                {
-                    continue;
                 }
                 IniEntry entry = section.FindEntry(nameParts[2]);
                 if (entry == null)
@@ -966,162 +957,162 @@ public partial class MainForm : Form
 
     private void ShowTrackBarValue261(object sender, EventArgs e)
     {
-        label220.Text = ((float)trackBar261.Value / 10f).ToString("F1");
+        label220.Text = (trackBar261.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue263(object sender, EventArgs e)
     {
-        label221.Text = ((float)trackBar263.Value / 10f).ToString("F1");
+        label221.Text = (trackBar263.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue209(object sender, EventArgs e)
     {
-        label207.Text = ((float)trackBar209.Value / 10f).ToString("F1");
+        label207.Text = (trackBar209.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue257(object sender, EventArgs e)
     {
-        label219.Text = ((float)trackBar257.Value / 10f).ToString("F1");
+        label219.Text = (trackBar257.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue245(object sender, EventArgs e)
     {
-        label218.Text = ((float)trackBar245.Value / 10f).ToString("F1");
+        label218.Text = (trackBar245.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue244(object sender, EventArgs e)
     {
-        label217.Text = ((float)trackBar244.Value / 10f).ToString("F1");
+        label217.Text = (trackBar244.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue250(object sender, EventArgs e)
     {
-        label216.Text = ((float)trackBar250.Value / 10f).ToString("F1");
+        label216.Text = (trackBar250.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue248(object sender, EventArgs e)
     {
-        label215.Text = ((float)trackBar248.Value / 10f).ToString("F1");
+        label215.Text = (trackBar248.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue225(object sender, EventArgs e)
     {
-        label214.Text = ((float)trackBar225.Value / 10f).ToString("F1");
+        label214.Text = (trackBar225.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue304(object sender, EventArgs e)
     {
-        label303.Text = ((float)trackBar304.Value / 10f).ToString("F1");
+        label303.Text = (trackBar304.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue195(object sender, EventArgs e)
     {
-        label193.Text = ((float)trackBar195.Value / 10f).ToString("F1");
+        label193.Text = (trackBar195.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue184(object sender, EventArgs e)
     {
-        label183.Text = ((float)trackBar184.Value / 10f).ToString("F1");
+        label183.Text = (trackBar184.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue180(object sender, EventArgs e)
     {
-        label179.Text = ((float)trackBar180.Value / 10f).ToString("F1");
+        label179.Text = (trackBar180.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue154(object sender, EventArgs e)
     {
-        label153.Text = ((float)trackBar154.Value / 10f).ToString("F1");
+        label153.Text = (trackBar154.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue151(object sender, EventArgs e)
     {
-        label150.Text = ((float)trackBar151.Value / 10f).ToString("F1");
+        label150.Text = (trackBar151.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue148(object sender, EventArgs e)
     {
-        label147.Text = ((float)trackBar148.Value / 10f).ToString("F1");
+        label147.Text = (trackBar148.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue145(object sender, EventArgs e)
     {
-        label144.Text = ((float)trackBar145.Value / 10f).ToString("F1");
+        label144.Text = (trackBar145.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue142(object sender, EventArgs e)
     {
-        label141.Text = ((float)trackBar142.Value / 10f).ToString("F1");
+        label141.Text = (trackBar142.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue64(object sender, EventArgs e)
     {
-        label63.Text = ((float)trackBar64.Value / 10f).ToString("F1");
+        label63.Text = (trackBar64.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue61(object sender, EventArgs e)
     {
-        label60.Text = ((float)trackBar61.Value / 10f).ToString("F1");
+        label60.Text = (trackBar61.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue52(object sender, EventArgs e)
     {
-        label51.Text = ((float)trackBar52.Value / 10f).ToString("F1");
+        label51.Text = (trackBar52.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue49(object sender, EventArgs e)
     {
-        label48.Text = ((float)trackBar49.Value / 10f).ToString("F1");
+        label48.Text = (trackBar49.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue67(object sender, EventArgs e)
     {
-        label66.Text = ((float)trackBar67.Value / 10f).ToString("F1");
+        label66.Text = (trackBar67.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue58(object sender, EventArgs e)
     {
-        label57.Text = ((float)trackBar58.Value / 10f).ToString("F1");
+        label57.Text = (trackBar58.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue55(object sender, EventArgs e)
     {
-        label54.Text = ((float)trackBar55.Value / 10f).ToString("F1");
+        label54.Text = (trackBar55.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue311(object sender, EventArgs e)
     {
-        label310.Text = ((float)trackBar311.Value / 10f).ToString("F1");
+        label310.Text = (trackBar311.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue308(object sender, EventArgs e)
     {
-        label307.Text = ((float)trackBar308.Value / 10f).ToString("F1");
+        label307.Text = (trackBar308.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue41(object sender, EventArgs e)
     {
-        label40.Text = ((float)trackBar41.Value / 10f).ToString("F1");
+        label40.Text = (trackBar41.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue38(object sender, EventArgs e)
     {
-        label37.Text = ((float)trackBar38.Value / 10f).ToString("F1");
+        label37.Text = (trackBar38.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue35(object sender, EventArgs e)
     {
-        label34.Text = ((float)trackBar35.Value / 10f).ToString("F1");
+        label34.Text = (trackBar35.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue32(object sender, EventArgs e)
     {
-        label31.Text = ((float)trackBar32.Value / 10f).ToString("F1");
+        label31.Text = (trackBar32.Value / 10f).ToString("F1");
     }
 
     private void ShowTrackBarValue276(object sender, EventArgs e)
     {
-        label275.Text = ((double)trackBar276.Value / 10.0).ToString("F1");
+        label275.Text = (trackBar276.Value / 10.0).ToString("F1");
     }
 
     private void PickColorLabel206(object sender, EventArgs e)
